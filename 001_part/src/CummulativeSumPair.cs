@@ -1,0 +1,7 @@
+namespace BalancedIndex
+{
+    public class CummulativeSumPair {
+        public int LeftCummulativeSum { get; set; }
+        public int RightCummulativeSum { get; set; }
+    }
+}

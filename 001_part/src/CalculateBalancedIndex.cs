@@ -60,12 +60,12 @@ namespace BalancedIndex {
             {
 
                 rightSum -= inputArray[leftSum];
-                if (leftSum > 0)
-                    if (sumSnapshot == rightSum)
-                        return leftSum;
                 if ( leftSum == inputArray.Count() - 1) {
                     return -1;
                 }
+                if (leftSum > 0)
+                    if (sumSnapshot == rightSum)
+                        return leftSum;
                 sumSnapshot += inputArray[leftSum];
             }
             return -1;

@@ -161,6 +161,10 @@ namespace TestCalculateBalancedIndex
                 result = calculateBalancedIndex.GetBalancedIndex_O1point5N(A);
                 Assert.AreEqual(-1, result);
 
+                A = new int[] { 0, 0, 5 };
+                result = calculateBalancedIndex.GetBalancedIndex_O1point5N(A);
+                Assert.AreEqual(-1, result);
+
                 A = new int[] { 0, 0, 0, 0 };
                 result = calculateBalancedIndex.GetBalancedIndex_O1point5N(A);
                 Assert.AreEqual(1, result);

@@ -17,7 +17,7 @@ namespace BalancedIndex
                 userEnteredString = tr.ReadLine();
                 Console.WriteLine();
 
-                Regex numbersDashesAndCommaPatter = new Regex(@"^\s*\d+(?:-\d+)?\s*(?:,\s*\d+(?:-\d+)?\s*)*$");
+                Regex numbersDashesAndCommaPatter = new Regex(@"^\s*-?\d+\s*(?:,\s*-?\d+\s*)*$");
                 matchResult = numbersDashesAndCommaPatter.Match(userEnteredString);
                 if (matchResult.Success) {
 

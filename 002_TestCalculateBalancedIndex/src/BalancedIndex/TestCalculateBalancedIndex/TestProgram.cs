@@ -13,7 +13,7 @@ namespace TestCalculateBalancedIndex
         public void TestMain()
         {
             StringWriter output = new StringWriter();
-            Console.SetIn(new StringReader("1,2,3,3\ny\nabc\ny\n2,1,1\nn\n"));
+            Console.SetIn(new StringReader("-1,2,-3,1\ny\n1-2\ny\n2,1,1\nn\n"));
             Console.SetOut(output);
             typeof(CalculateBalancedIndex).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
 

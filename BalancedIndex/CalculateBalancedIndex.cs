@@ -50,23 +50,23 @@ namespace BalancedIndex {
         }
         public int GetBalancedIndex_O1point5N(int[] inputArray)
         {
-            int leftSum = 0;
+            int i = 0;
             int rightSum = 0;
-            int sumSnapshot = 0;
-            for (leftSum = 0; leftSum < inputArray.Count(); leftSum++)
-                rightSum += inputArray[leftSum];
+            int leftSum = 0;
+            for (i = 0; i < inputArray.Count(); i++)
+                rightSum += inputArray[i];
 
-            for (leftSum = 0; leftSum < inputArray.Count(); leftSum++)
+            for (i = 0; i < inputArray.Count(); i++)
             {
 
-                rightSum -= inputArray[leftSum];
-                if ( leftSum == inputArray.Count() - 1) {
+                rightSum -= inputArray[i];
+                if ( i == inputArray.Count() - 1) {
                     return -1;
                 }
-                if (leftSum > 0)
-                    if (sumSnapshot == rightSum)
-                        return leftSum;
-                sumSnapshot += inputArray[leftSum];
+                if (i > 0)
+                    if (leftSum == rightSum)
+                        return i;
+                leftSum += inputArray[i];
             }
             return -1;
         }

@@ -253,7 +253,7 @@ namespace TestCalculateBalancedIndex
             result = calculateBalancedIndex.GetBalancedIndex_O1point5N(A);
             Assert.AreEqual(-1, result);
             DateTime end = DateTime.Now;
-            TimeSpan duration = TimeSpan.FromTicks(end.Ticks) - TimeSpan.FromTicks(start.Ticks);
+            TimeSpan duration = end - start;
             System.Diagnostics.Trace.WriteLine("The OHalfN Test took: " + duration.Ticks);
            
 
@@ -268,7 +268,7 @@ namespace TestCalculateBalancedIndex
              int result = calculateBalancedIndex.GetBalancedIndex_O1point5N(A);
              DateTime end = DateTime.Now;
              Assert.AreEqual(-1, result);
-             TimeSpan duration = TimeSpan.FromTicks(end.Ticks) - TimeSpan.FromTicks(start.Ticks);
+             TimeSpan duration = end - start;
              string duration_output = "The O(1.5n) Test took: " + duration.TotalSeconds;
              System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Console.Out));
              System.Diagnostics.Trace.WriteLine(duration_output);
@@ -283,7 +283,7 @@ namespace TestCalculateBalancedIndex
             int result = calculateBalancedIndex.GetBalancedIndex(A);
             DateTime end = DateTime.Now;
             Assert.AreEqual(-1, result);
-            TimeSpan duration = TimeSpan.FromTicks(end.Ticks) - TimeSpan.FromTicks(start.Ticks);
+            TimeSpan duration = end - start;
             string duration_output = "The O(0.75n) Test took: " + duration.TotalSeconds;
             System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Console.Out));
             System.Diagnostics.Trace.WriteLine(duration_output);
